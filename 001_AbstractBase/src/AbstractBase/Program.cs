@@ -1,0 +1,23 @@
+using System;
+
+namespace AbstractBase
+{
+
+    internal class Program
+    {
+        private static void Main(string[] args)
+        {
+            var person1 = new CSharpTestbed.person();
+            person1.Initialize();
+            // Static type is person, so this reaches person's ToString rather than object's.
+            Console.WriteLine(person1.ToString());
+            person1.CleanUp();
+
+            var edv = new accepts();
+            // Prints the name stored by Initialize; before Initialize it would be null.
+            Console.WriteLine(edv.AcceptsTypes(person1));
+
+            Console.ReadLine();
+        }
+    }
+}

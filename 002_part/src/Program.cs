@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+
+public class Program
+{
+    public class ValtaZa0
+    {
+        public static void RealEntryPoint()
+        {
+            // Must run before any form is created, or visual styles are not applied.
+            Application.EnableVisualStyles();
+            Application.Run(new ValtaZa.Form1());
+        }
+    }
+
+    /// <summary>
+    /// WinForms needs a single-threaded apartment on the UI thread, or COM dialogs fail.
+    /// </summary>
+    [STAThread]
+    public static int Main()
+    {
+        ValtaZa0.RealEntryPoint();
+        return 0;
+    }
+}
