@@ -9,7 +9,7 @@ public class Program
         {
             // Must run before any form is created, or visual styles are not applied.
             Application.EnableVisualStyles();
-            Application.Run(new ValtaZa.Form1());
+            Application.Run(new ValtaZa());
         }
     }
 

@@ -29,7 +29,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     public dataManager() {
     }
 
-    public virtual void Initialize() {
+    public override void Initialize() {
         object doc = null;
         __doc__.CurrentValue = doc;
         // clr must be imported and AddReference called for System and System.Data before the star
@@ -106,7 +106,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     /// <summary>
     /// Resolves only the six names stored in static fields; returns false for anything else.
     /// </summary>
-    public virtual bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, ref object value) {
+    public override bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, out object value) {
         if ((DocSymbolId == symbol.Id)) {
             value = ((object)__doc__.currentValue);
             return true;
@@ -131,6 +131,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
             value = SqlCommand;
             return true;
         }
+        value = null;
         return false;
     }
 
@@ -138,7 +139,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     /// Rebinding SqlConnection or SqlCommand here changes what later GetConnection and GetCommand
     /// calls construct.
     /// </summary>
-    public virtual bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
+    public override bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
         if ((DocSymbolId == symbol.Id)) {
             object doc = value;
             __doc__.CurrentValue = doc;
@@ -167,7 +168,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
         return false;
     }
 
-    public virtual SymbolId[] GetExtraKeys() {
+    public override SymbolId[] GetExtraKeys() {
         return ExtraKeysCache;
     }
 }

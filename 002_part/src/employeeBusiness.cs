@@ -25,7 +25,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     public employeeBusiness() {
     }
 
-    public virtual void Initialize() {
+    public override void Initialize() {
         object doc = null;
         __doc__.CurrentValue = doc;
         // Star import must run before the class is built, since every method resolves the
@@ -122,7 +122,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     /// Returns true only for the four module-level names held in static fields; any other symbol is
     /// left to the caller's dictionary.
     /// </summary>
-    public virtual bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, ref object value) {
+    public override bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, out object value) {
         if ((DocSymbolId == symbol.Id)) {
             value = ((object)__doc__.currentValue);
             return true;
@@ -139,6 +139,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
             value = employeeData;
             return true;
         }
+        value = null;
         return false;
     }
 
@@ -146,7 +147,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     /// Writes through to the same static fields, so rebinding employeeData here changes what every
     /// business method calls.
     /// </summary>
-    public virtual bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
+    public override bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
         if ((DocSymbolId == symbol.Id)) {
             object doc = value;
             __doc__.CurrentValue = doc;
@@ -170,7 +171,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     /// <summary>
     /// Returns the shared cached array itself, not a copy.
     /// </summary>
-    public virtual SymbolId[] GetExtraKeys() {
+    public override SymbolId[] GetExtraKeys() {
         return ExtraKeysCache;
     }
 }

@@ -120,7 +120,7 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
     /// Imports run before the class is made, so names pulled in by the star imports are in the
     /// module when the class dictionary is built.
     /// </summary>
-    public virtual void Initialize() {
+    public override void Initialize() {
         __doc__.CurrentValue = null;
         System = Ops.Import(myModule__py, "System");
         Ops.ImportStar(myModule__py, "System.Windows.Forms");
@@ -130,8 +130,8 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
         Ops.ImportStar(myModule__py, "interface");
         Ops.ImportStar(myModule__py, "fileOperations");
         Ops.ImportStar(myModule__py, "IPEngine");
-        // The class is built with an empty tuple of bases.
-        NotQuitePadClass = Ops.MakeClass(myModule__py, (string)__name__, "NotQuitePad", Ops.MakeTuple(), MakeClassDictionary(null, null));
+        // The class is built on Form, which the star import of System.Windows.Forms bound.
+        NotQuitePadClass = Ops.MakeClass(myModule__py, (string)__name__, "NotQuitePad", Ops.MakeTuple(Ops.GetAttr(myModule__py, myModule__py, new SymbolId(symbol_Form))), MakeClassDictionary(null, null));
     }
     /// <summary>
     /// Python __init__ of the form: its only work is InitializeComponent, so all controls exist
@@ -631,7 +631,7 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
     /// Maps a module-level name to its static field; returns false for any other name so the caller
     /// can look it up elsewhere.
     /// </summary>
-    public virtual bool TryGetExtraValue(SymbolId name, ref object value) {
+    public override bool TryGetExtraValue(SymbolId name, out object value) {
         // The ids 76 and 54 are fixed numbers rather than looked up like the symbols below; they
         // select __doc__ and __name__ here, and TrySetExtraValue tests the same two numbers, so
         // both methods must change together or a name set through one will not read back through
@@ -698,13 +698,14 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
             value = returns;
             return true;
         }
+        value = null;
         return false;
     }
     /// <summary>
     /// Mirror of TryGetExtraValue: each name it accepts here must also be readable there, or a
     /// stored value becomes invisible to lookups.
     /// </summary>
-    public virtual bool TrySetExtraValue(SymbolId name, object value) {
+    public override bool TrySetExtraValue(SymbolId name, object value) {
         object boxing;
         if (name.Id == 76) {
             // Writing CurrentValue on the wrapper, rather than replacing the wrapper, keeps every
@@ -779,7 +780,7 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
     /// <summary>
     /// Returns the same shared array on every call.
     /// </summary>
-    public virtual SymbolId[] GetExtraKeys() {
+    public override SymbolId[] GetExtraKeys() {
         return ExtraKeysCache;
     }
 }

@@ -6,6 +6,6 @@ public class NotQuitePad0
     {
         // Must run before any window is created, or controls keep the classic look.
         Application.EnableVisualStyles();
-        Application.Run(new NotQuitePad.NotQuitePad());
+        Application.Run(NotQuitePad.NewForm());
     }
 }

@@ -357,8 +357,8 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
             {
                 __pos__ = 66;
-                // A fresh PrintDocument is made for each print, and the text passed in as
-                // fileContents is never attached to it.
+                // A fresh PrintDocument is made for each print; its PrintPage handler below draws
+                // the text passed in as fileContents.
                 printDocument = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDocument, (ICallerContext)@__localsenv, "PrintDocument"));
                 __pos__ = 67;
                 object @__temp0 = printDocument;
@@ -367,6 +367,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
                 // The document is given to the dialog after the dialog has closed, so the chosen
                 // printer settings apply to this document.
                 IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Document), (ICallerContext)@__localsenv);
+                // The text is kept on self for _PrintPage, which is hooked to the document's
+                // PrintPage event.
+                if (@self == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@fileContents, @self, new SymbolId(symbol__fileContents), (ICallerContext)@__localsenv);
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.InPlaceAdd(IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, printDocument, new SymbolId(symbol_PrintPage)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__PrintPage))), printDocument, new SymbolId(symbol_PrintPage), (ICallerContext)@__localsenv);
                 __pos__ = 68;
                 // Printing is only started when the print dialog returns OK; any other result does
                 // nothing and returns None.
@@ -406,6 +411,33 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             if (!__unwinding__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_PrintDocument", ref __checkUnhandledExceptions__);
+            }
+        }
+        return @__result__;
+    }
+    public static object _PrintPage(FunctionEnvironment16Dictionary @__localsenv, object @self, object @sender, object @e)
+    {
+        bool __unwinding__ = false;
+        bool __checkUnhandledExceptions__ = false;
+        int __pos__ = default(int);
+        object @__result__;
+        try
+        {
+            __checkUnhandledExceptions__ = false;
+            __pos__ = 74;
+            __pos__ = 75;
+            // The whole text goes on one page, inside its margins, in the default font and colour
+            // of a control.
+            object control = IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_Control));
+            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultForeColor)));
+            @__result__ = null;
+            __unwinding__ = true;
+        }
+        finally
+        {
+            if (!__unwinding__)
+            {
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_PrintPage", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
