@@ -13,6 +13,8 @@ public partial class fileOperations
     private static int symbol_Control;
     private static int symbol_DefaultFont;
     private static int symbol_MarginBounds;
+    private static int symbol_TextFormatFlags;
+    private static int symbol_WordBreak;
     private static int symbol_DefaultForeColor;
     static fileOperations()
     {
@@ -65,6 +67,8 @@ public partial class fileOperations
         symbol_Control = SymbolTable.StringToId("Control");
         symbol_DefaultFont = SymbolTable.StringToId("DefaultFont");
         symbol_MarginBounds = SymbolTable.StringToId("MarginBounds");
+        symbol_TextFormatFlags = SymbolTable.StringToId("TextFormatFlags");
+        symbol_WordBreak = SymbolTable.StringToId("WordBreak");
         symbol_DefaultForeColor = SymbolTable.StringToId("DefaultForeColor");
         ExtraKeysCache = new SymbolId[] {
             SymbolTable.StringToId("__doc__"),

@@ -426,10 +426,10 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 74;
             __pos__ = 75;
-            // The whole text goes on one page, inside its margins, in the default font and colour
-            // of a control.
+            // The whole text goes on one page, from the top left corner of its margins and wrapped
+            // at their width, in the default font and colour of a control.
             object control = IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_Control));
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultForeColor)));
+            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultForeColor)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextFormatFlags)), new SymbolId(symbol_WordBreak)));
             @__result__ = null;
             __unwinding__ = true;
         }
