@@ -1,7 +1,6 @@
 // Stand-in for the IronPython 1.x runtime (see Runtime.cs): imports, classes and instances, and
 // .NET members reached by reflection, as the compiled modules call them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -435,7 +434,7 @@ namespace IronPython.Runtime.Operations
                 case null: return false;
                 case PythonModule m: return m.TryGet(name, out value);
                 case NamespaceObject n: return Types.Members(n.Name).TryGetValue(name, out value);
-                case PythonClass c: return c.TryLookup(name, out value) || c.NetBase != null && TryGetNet(null, c.NetBase, name, 0, out value);
+                case PythonClass c: return c.TryLookup(name, out value);
                 case Type t: return TryGetNet(null, t, name, 0, out value);
                 case SuperObject s:
                     foreach (object b in s.Class.Bases)
@@ -554,7 +553,6 @@ namespace IronPython.Runtime.Operations
                 case null: return false;
                 case bool b: return b;
                 case string s: return s.Length != 0;
-                case ICollection c: return c.Count != 0;
             }
             return !IsNumber(o.GetType()) || System.Convert.ToDouble(o) != 0;
         }
