@@ -12,9 +12,19 @@ public class TestDialog
     public static DialogResult Answer;
     public static string Path, LastTitle, LastQuestion;
     public static PreviewPrintController Printed;
+    public static bool SettingsHandedOn;
+    private readonly PrinterSettings settings = new PrinterSettings();
     public string Title { set { LastTitle = value; } }
     public string FileName { get { return Path; } }
-    public PrintDocument Document { set { value.PrintController = Printed = new PreviewPrintController(); } }
+    public PrinterSettings PrinterSettings { get { return settings; } }
+    public PrintDocument Document
+    {
+        set
+        {
+            SettingsHandedOn = value.PrinterSettings == settings;
+            value.PrintController = Printed = new PreviewPrintController();
+        }
+    }
     public DialogResult ShowDialog() { return DialogResult.OK; }
     public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { LastQuestion = text; return Answer; }
 }
@@ -73,10 +83,11 @@ public class FileMenuTests : IDisposable
     }
 
     [Fact]
-    public void PrintPutsTheBoxsTextOnThePage()
+    public void PrintPutsTheBoxsTextOnThePageOfTheChosenPrinter()
     {
         box.Text = "printed text";
         Click("Print");
+        Assert.True(TestDialog.SettingsHandedOn);
         var page = (Bitmap)TestDialog.Printed.GetPreviewPageInfo().Single().Image;
         Assert.Contains(Enumerable.Range(0, page.Width * page.Height), i => page.GetPixel(i % page.Width, i / page.Width).GetBrightness() < 0.5);
     }

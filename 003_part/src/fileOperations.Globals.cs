@@ -15,6 +15,7 @@ public partial class fileOperations
     private static int symbol_MarginBounds;
     private static int symbol_TextFormatFlags;
     private static int symbol_WordBreak;
+    private static int symbol_PrinterSettings;
     private static int symbol_DefaultForeColor;
     static fileOperations()
     {
@@ -69,6 +70,7 @@ public partial class fileOperations
         symbol_MarginBounds = SymbolTable.StringToId("MarginBounds");
         symbol_TextFormatFlags = SymbolTable.StringToId("TextFormatFlags");
         symbol_WordBreak = SymbolTable.StringToId("WordBreak");
+        symbol_PrinterSettings = SymbolTable.StringToId("PrinterSettings");
         symbol_DefaultForeColor = SymbolTable.StringToId("DefaultForeColor");
         ExtraKeysCache = new SymbolId[] {
             SymbolTable.StringToId("__doc__"),

@@ -357,15 +357,15 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
             {
                 __pos__ = 66;
-                // A fresh PrintDocument is made for each print; its PrintPage handler below draws
-                // the text passed in as fileContents.
+                // A fresh PrintDocument is made for each print.
                 printDocument = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDocument, (ICallerContext)@__localsenv, "PrintDocument"));
                 __pos__ = 67;
+                // The document takes the dialog's settings, which hold the chosen printer, before
+                // it is given to the dialog; given alone, it would bring the default printer's.
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_PrinterSettings)), printDocument, new SymbolId(symbol_PrinterSettings), (ICallerContext)@__localsenv);
                 object @__temp0 = printDocument;
                 object @__temp1 = dialog;
                 if (dialog == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-                // The document is given to the dialog after the dialog has closed, so the chosen
-                // printer settings apply to this document.
                 IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Document), (ICallerContext)@__localsenv);
                 // The text is kept on self for _PrintPage, which is hooked to the document's
                 // PrintPage event.
