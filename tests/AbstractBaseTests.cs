@@ -16,8 +16,7 @@ public class AbstractBaseTests
         Console.SetIn(input);
         try
         {
-            typeof(CSharpTestbed.person).Assembly.GetType("AbstractBase.Program")
-                .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+            typeof(AbstractBase.Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
         }
         finally
         {
