@@ -47,6 +47,16 @@ public class EmployeeFormTests : IDisposable
     }
 
     [Fact]
+    public void AnAddOrDeleteThatFailsRaisesItsError()
+    {
+        Assert.Throws<MySqlException>(() => Click("txtNewEmployee", new string('x', 101), "btnAdd"));
+        string server = Environment.GetEnvironmentVariable("SQLSERVER_HOST");
+        Environment.SetEnvironmentVariable("SQLSERVER_HOST", "/nonexistent/mysqld.sock");
+        try { Assert.Throws<MySqlException>(() => Click("txtDelEmployee", "1", "btnDelete")); }
+        finally { Environment.SetEnvironmentVariable("SQLSERVER_HOST", server); }
+    }
+
+    [Fact]
     public void AnIdThatNamesNoOneOrIsNoNumberGivesAnEmptyName()
     {
         Click("txtNewEmployee", "Ann Example", "btnAdd");

@@ -9,6 +9,9 @@ public class Program
         {
             // Must run before any form is created, or visual styles are not applied.
             Application.EnableVisualStyles();
+            // A failed Add or Delete raises its error to the button's handler: show it in the
+            // framework's error dialog (Mono alone would end the program).
+            Application.ThreadException += (sender, e) => new ThreadExceptionDialog(e.Exception).ShowDialog();
             Application.Run(new ValtaZa());
         }
     }

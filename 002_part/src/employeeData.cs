@@ -163,8 +163,8 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
     }
 
     /// <summary>
-    /// Inserts one Employee row and returns None. Failures are swallowed, so a rejected insert
-    /// looks the same to the caller as a successful one.
+    /// Inserts one Employee row and returns None. A failed insert closes the connection and raises
+    /// its error to the caller.
     /// </summary>
     public static object InsertNewEmployee(IronPython.Runtime.Calls.FunctionEnvironment8Dictionary e, object self, object employeeName) {
         bool traceBackUpdated = false;
@@ -189,7 +189,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
                 line = 40;
                 // Both dates are sent as DateTime.Now.ToString(), a culture-dependent string, not
                 // a DateTime value. The server has to convert it, and a format it can't parse
-                // throws and gets swallowed below. DateTime.Now is read separately for each
+                // throws to the caller. DateTime.Now is read separately for each
                 // parameter, so the two values can differ slightly.
                 Ops.CallWithContext(e, Ops.GetAttr(e, Ops.GetAttr(e, comm, (new SymbolId(symbol_Parameters))), (new SymbolId(symbol_AddWithValue))), "@birthDate", Ops.CallWithContext(e, Ops.GetAttr(e, Ops.GetAttr(e, Ops.CheckInitializedOrBuiltin(DateTime, e, "DateTime"), (new SymbolId(symbol_Now))), (new SymbolId(symbol_ToString)))));
                 line = 41;
@@ -206,8 +206,9 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
                 Ops.CallWithContext(e, Ops.GetAttr(e, conn, (new SymbolId(symbol_Close))));
                 Ops.ClearException(e);
                 traceBackUpdated = false;
+                throw;
             }
-            // After a successful insert or a failure, Close has already run, so this only matters
+            // After a successful insert, Close has already run, so this only matters
             // if the connection was somehow reopened. It is kept for parity with the other
             // methods.
             line = 46;
@@ -224,8 +225,8 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
 
     /// <summary>
     /// Deletes Employee rows matching employeeID. The affected-row count from ExecuteNonQuery is
-    /// dropped, so deleting an ID that doesn't exist isn't reported. Errors are swallowed the same
-    /// way as in the other methods.
+    /// dropped, so deleting an ID that doesn't exist isn't reported. A failed delete closes the
+    /// connection and raises its error to the caller.
     /// </summary>
     public static object DeleteEmployee(IronPython.Runtime.Calls.FunctionEnvironment8Dictionary e, object self, object employeeID) {
         bool traceBackUpdated = false;
@@ -259,6 +260,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
                 Ops.CallWithContext(e, Ops.GetAttr(e, conn, (new SymbolId(symbol_Close))));
                 Ops.ClearException(e);
                 traceBackUpdated = false;
+                throw;
             }
             line = 60;
             if(Ops.IsTrue(Ops.Equal(Ops.GetAttr(e, conn, (new SymbolId(symbol_State))), Ops.GetAttr(e, Ops.CheckInitializedOrBuiltin(ConnectionState, e, "ConnectionState"), (new SymbolId(symbol_Open)))))) {
