@@ -35,16 +35,16 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
         // clr must be imported and AddReference called for System and System.Data before the star
         // imports, or those namespaces cannot be imported.
         clr = IronPython.Runtime.Operations.Ops.Import(myModule__py, "clr");
-        IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)myModule__py), IronPython.Runtime.Operations.Ops.GetAttr(((IronPython.Runtime.Calls.ICallerContext)myModule__py), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(clr, ((IronPython.Runtime.Calls.ICallerContext)myModule__py), "clr"), new SymbolId(symbol_AddReference)), "System");
-        IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)myModule__py), IronPython.Runtime.Operations.Ops.GetAttr(((IronPython.Runtime.Calls.ICallerContext)myModule__py), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(clr, ((IronPython.Runtime.Calls.ICallerContext)myModule__py), "clr"), new SymbolId(symbol_AddReference)), "System.Data");
-        IronPython.Runtime.Operations.Ops.ImportStar(((IronPython.Runtime.Calls.ICallerContext)myModule__py), "System");
-        IronPython.Runtime.Operations.Ops.ImportStar(((IronPython.Runtime.Calls.ICallerContext)myModule__py), "System.Data");
+        IronPython.Runtime.Operations.Ops.CallWithContext(myModule__py, IronPython.Runtime.Operations.Ops.GetAttr(myModule__py, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(clr, myModule__py, "clr"), new SymbolId(symbol_AddReference)), "System");
+        IronPython.Runtime.Operations.Ops.CallWithContext(myModule__py, IronPython.Runtime.Operations.Ops.GetAttr(myModule__py, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(clr, myModule__py, "clr"), new SymbolId(symbol_AddReference)), "System.Data");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.Data");
         // Binds SqlConnection and SqlCommand into module scope; GetConnection and GetCommand look
         // them up only when called.
-        IronPython.Runtime.Operations.Ops.ImportStar(((IronPython.Runtime.Calls.ICallerContext)myModule__py), "System.Data.SqlClient");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.Data.SqlClient");
         // Class built with no base classes, after all imports so its methods see the imported
         // names.
-        dataManagerClass = IronPython.Runtime.Operations.Ops.MakeClass(((IronPython.Runtime.Calls.ICallerContext)myModule__py), ((string)__name__), "dataManager", IronPython.Runtime.Operations.Ops.MakeTuple(new object[] {}), MakeDataManagerClassDict(null, null));
+        dataManagerClass = IronPython.Runtime.Operations.Ops.MakeClass(myModule__py, ((string)__name__), "dataManager", IronPython.Runtime.Operations.Ops.MakeTuple(new object[] {}), MakeDataManagerClassDict(null, null));
     }
 
     /// <summary>
@@ -64,14 +64,14 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
             lineNumber = 13;
             // Integrated Security means the process's Windows identity is used; no user name or
             // password is passed.
-            connection = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(SqlConnection, ((IronPython.Runtime.Calls.ICallerContext)context), "SqlConnection"), "Data Source=dbhost.example\\SQLEXPRESS;Integrated Security=True;Initial Catalog=IronPython;User Instance=False;Max Pool Size=100;Min Pool Size=5;Pooling=True");
+            connection = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(SqlConnection, context, "SqlConnection"), "Data Source=dbhost.example\\SQLEXPRESS;Integrated Security=True;Initial Catalog=IronPython;User Instance=False;Max Pool Size=100;Min Pool Size=5;Pooling=True");
             lineNumber = 14;
             result = connection;
             completed = true;
             return result;
         } finally {
             if (!completed) {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack(((IronPython.Runtime.Calls.ICallerContext)context), "Data\\dataManager.py", lineNumber, "GetConnection", ref traceBackUpdated);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(context, "Data\\dataManager.py", lineNumber, "GetConnection", ref traceBackUpdated);
             }
         }
     }
@@ -91,14 +91,14 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
             lineNumber = 17;
             lineNumber = 18;
             // commandString is used as the command text as given.
-            command = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(SqlCommand, ((IronPython.Runtime.Calls.ICallerContext)context), "SqlCommand"), commandString, connection);
+            command = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(SqlCommand, context, "SqlCommand"), commandString, connection);
             lineNumber = 19;
             result = command;
             completed = true;
             return result;
         } finally {
             if (!completed) {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack(((IronPython.Runtime.Calls.ICallerContext)context), "Data\\dataManager.py", lineNumber, "GetCommand", ref traceBackUpdated);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(context, "Data\\dataManager.py", lineNumber, "GetCommand", ref traceBackUpdated);
             }
         }
     }
@@ -108,7 +108,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     /// </summary>
     public override bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, out object value) {
         if ((DocSymbolId == symbol.Id)) {
-            value = ((object)__doc__.currentValue);
+            value = __doc__.currentValue;
             return true;
         }
         if ((NameSymbolId == symbol.Id)) {

@@ -30,10 +30,10 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
         __doc__.CurrentValue = doc;
         // Star import must run before the class is built, since every method resolves the
         // employeeData name at call time through the module field.
-        IronPython.Runtime.Operations.Ops.ImportStar(((IronPython.Runtime.Calls.ICallerContext)myModule__py), "employeeData");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "employeeData");
         // The class is created with an empty base tuple, so it has no bases; its dictionary comes
         // from MakeEmployeeBusinessClassDict.
-        employeeBusinessClass = IronPython.Runtime.Operations.Ops.MakeClass(((IronPython.Runtime.Calls.ICallerContext)myModule__py), ((string)__name__), "employeeBusiness", IronPython.Runtime.Operations.Ops.MakeTuple(new object[] {}), MakeEmployeeBusinessClassDict(null, null));
+        employeeBusinessClass = IronPython.Runtime.Operations.Ops.MakeClass(myModule__py, ((string)__name__), "employeeBusiness", IronPython.Runtime.Operations.Ops.MakeTuple(new object[] {}), MakeEmployeeBusinessClassDict(null, null));
     }
 
     /// <summary>
@@ -53,16 +53,16 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
             lineNumber = 7;
             // Fails with a name error if employeeData was never bound by the star import or a
             // later assignment.
-            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, ((IronPython.Runtime.Calls.ICallerContext)context), "employeeData"));
+            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, context, "employeeData"));
             lineNumber = 8;
-            result = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.GetAttr(((IronPython.Runtime.Calls.ICallerContext)context), dataInstance, new SymbolId(symbol_GetEmployeeNameByID)), employeeID);
+            result = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.GetAttr(context, dataInstance, new SymbolId(symbol_GetEmployeeNameByID)), employeeID);
             completed = true;
             return result;
         } finally {
             // completed is set only just before return, so the traceback is updated only when an
             // exception escapes.
             if (!completed) {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack(((IronPython.Runtime.Calls.ICallerContext)context), "Business\\employeeBusiness.py", lineNumber, "GetEmployeeNameByID", ref traceBackUpdated);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(context, "Business\\employeeBusiness.py", lineNumber, "GetEmployeeNameByID", ref traceBackUpdated);
             }
         }
     }
@@ -80,15 +80,15 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
         try {
             traceBackUpdated = false;
             lineNumber = 11;
-            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, ((IronPython.Runtime.Calls.ICallerContext)context), "employeeData"));
+            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, context, "employeeData"));
             lineNumber = 12;
-            IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.GetAttr(((IronPython.Runtime.Calls.ICallerContext)context), dataInstance, new SymbolId(symbol_InsertNewEmployee)), employeeName);
+            IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.GetAttr(context, dataInstance, new SymbolId(symbol_InsertNewEmployee)), employeeName);
             result = null;
             completed = true;
             return result;
         } finally {
             if (!completed) {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack(((IronPython.Runtime.Calls.ICallerContext)context), "Business\\employeeBusiness.py", lineNumber, "InsertNewEmployee", ref traceBackUpdated);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(context, "Business\\employeeBusiness.py", lineNumber, "InsertNewEmployee", ref traceBackUpdated);
             }
         }
     }
@@ -105,15 +105,15 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
         try {
             traceBackUpdated = false;
             lineNumber = 15;
-            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, ((IronPython.Runtime.Calls.ICallerContext)context), "employeeData"));
+            dataInstance = IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(employeeData, context, "employeeData"));
             lineNumber = 16;
-            IronPython.Runtime.Operations.Ops.CallWithContext(((IronPython.Runtime.Calls.ICallerContext)context), IronPython.Runtime.Operations.Ops.GetAttr(((IronPython.Runtime.Calls.ICallerContext)context), dataInstance, new SymbolId(symbol_DeleteEmployee)), employeeID);
+            IronPython.Runtime.Operations.Ops.CallWithContext(context, IronPython.Runtime.Operations.Ops.GetAttr(context, dataInstance, new SymbolId(symbol_DeleteEmployee)), employeeID);
             result = null;
             completed = true;
             return result;
         } finally {
             if (!completed) {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack(((IronPython.Runtime.Calls.ICallerContext)context), "Business\\employeeBusiness.py", lineNumber, "DeleteEmployee", ref traceBackUpdated);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(context, "Business\\employeeBusiness.py", lineNumber, "DeleteEmployee", ref traceBackUpdated);
             }
         }
     }
@@ -124,7 +124,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     /// </summary>
     public override bool TryGetExtraValue(IronPython.Runtime.SymbolId symbol, out object value) {
         if ((DocSymbolId == symbol.Id)) {
-            value = ((object)__doc__.currentValue);
+            value = __doc__.currentValue;
             return true;
         }
         if ((NameSymbolId == symbol.Id)) {

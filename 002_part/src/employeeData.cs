@@ -37,7 +37,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
     /// <summary>
     /// Boxed once so every GetString call passes the same boxed ordinal 0, the name column.
     /// </summary>
-    internal static readonly object nameColumn = (Int32)(0);
+    internal static readonly object nameColumn = 0;
     private static int symbol_Close = SymbolTable.StringToId("Close");
     private static int symbol_State = SymbolTable.StringToId("State");
     private static int symbol_Now = SymbolTable.StringToId("Now");
@@ -283,7 +283,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
         // The literal ids 76 and 54 are compared for __doc__ and __name__, not the cached symbol
         // fields. They depend on the SymbolTable's fixed ids for those names.
         if ((76 == name.Id)) {
-            value = ((BuiltinWrapper)__doc__).currentValue;
+            value = __doc__.currentValue;
             return true;
         }
         if ((54 == name.Id)) {

@@ -28,10 +28,10 @@ public partial class document : IronPython.Compiler.CompiledModule
     public override void Initialize()
     {
         @__doc__.CurrentValue = null;
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System");
         // The document class is built with an empty tuple of bases, after System has been
         // star-imported so that its names resolve.
-        @documentClass = IronPython.Runtime.Operations.Ops.MakeClass((ICallerContext)myModule__py, (string)@__name__, "document", IronPython.Runtime.Operations.Ops.MakeTuple(new object[0]), DocumentClassBody(null, null));
+        @documentClass = IronPython.Runtime.Operations.Ops.MakeClass(myModule__py, (string)@__name__, "document", IronPython.Runtime.Operations.Ops.MakeTuple(new object[0]), DocumentClassBody(null, null));
     }
     public static object IsDirty(FunctionEnvironment8Dictionary @__localsenv, object @self)
     {
@@ -48,14 +48,14 @@ public partial class document : IronPython.Compiler.CompiledModule
             // line of business\document.py.
             __pos__ = 11;
             __pos__ = 12;
-            @__result__ = IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__isDirty));
+            @__result__ = IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__isDirty));
             __unwinding__ = true;
         }
         finally
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\document.py", __pos__, "IsDirty", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\document.py", __pos__, "IsDirty", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -75,10 +75,10 @@ public partial class document : IronPython.Compiler.CompiledModule
             object @__temp1 = @self;
             // Assigning an attribute on an unbound self raises an UnboundLocalError rather than
             // writing to the placeholder object.
-            if (@self == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
+            if (@self == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
             // The new flag is stored as is, so any value passed in, not only True or False,
             // becomes the dirty state.
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol__isDirty), (ICallerContext)@__localsenv);
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol__isDirty), @__localsenv);
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -88,7 +88,7 @@ public partial class document : IronPython.Compiler.CompiledModule
             {
                 // The traceback is only recorded when the try block did not finish, because
                 // __unwinding__ is set true only as its last step.
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\document.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\document.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;

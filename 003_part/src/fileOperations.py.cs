@@ -67,15 +67,15 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         @__doc__.CurrentValue = null;
         // The star imports must run before the class is built, since its methods look up the
         // dialog, File and printing names among the module's globals.
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System");
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System.Windows.Forms");
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System.Windows");
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System.IO");
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "System.Drawing.Printing");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.Windows.Forms");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.Windows");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.IO");
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "System.Drawing.Printing");
         // Importing document makes its names available to this module, including the document
         // class itself.
-        IronPython.Runtime.Operations.Ops.ImportStar((ICallerContext)myModule__py, "document");
-        @fileOperationsClass = IronPython.Runtime.Operations.Ops.MakeClass((ICallerContext)myModule__py, (string)@__name__, "fileOperations", IronPython.Runtime.Operations.Ops.MakeTuple(new object[0]), FileOperationsClassBody(null, null));
+        IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "document");
+        @fileOperationsClass = IronPython.Runtime.Operations.Ops.MakeClass(myModule__py, (string)@__name__, "fileOperations", IronPython.Runtime.Operations.Ops.MakeTuple(new object[0]), FileOperationsClassBody(null, null));
     }
     public static object New(FunctionEnvironment16Dictionary @__localsenv, object @self)
     {
@@ -91,31 +91,31 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 15;
             // The dirty flag is compared with True by equality, so a flag holding a value other
             // than True counts as clean.
-            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__CheckIfFileIsDirty))), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, (ICallerContext)@__localsenv, "True")))
+            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__CheckIfFileIsDirty))), IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, @__localsenv, "True")))
             {
                 __pos__ = 16;
                 // The prompt offers only Yes and No, so the user cannot cancel from it.
-                result = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@MessageBox, (ICallerContext)@__localsenv, "MessageBox"), new SymbolId(symbol_Show)), "Do you want to save the changes to your file?", "NotQuitePad", IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@MessageBoxButtons, (ICallerContext)@__localsenv, "MessageBoxButtons"), new SymbolId(symbol_YesNo)));
+                result = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@MessageBox, @__localsenv, "MessageBox"), new SymbolId(symbol_Show)), "Do you want to save the changes to your file?", "NotQuitePad", IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@MessageBoxButtons, @__localsenv, "MessageBoxButtons"), new SymbolId(symbol_YesNo)));
                 __pos__ = 17;
-                if (IronPython.Runtime.Operations.Ops.EqualRetBool(result, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_Yes))))
+                if (IronPython.Runtime.Operations.Ops.EqualRetBool(result, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, @__localsenv, "DialogResult"), new SymbolId(symbol_Yes))))
                 {
                     __pos__ = 18;
                     // Answering Yes returns False, which tells the caller not to start the new
                     // file yet, so the changes can be saved first.
-                    @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@False.CurrentValue, (ICallerContext)@__localsenv, "False");
+                    @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@False.CurrentValue, @__localsenv, "False");
                 }
                 else
                 {
                     __pos__ = 20;
                     // Answering No returns True, and the unsaved changes are given up.
-                    @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, (ICallerContext)@__localsenv, "True");
+                    @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, @__localsenv, "True");
                 }
             }
             else
             {
                 __pos__ = 22;
                 // A clean document returns True straight away without showing any prompt.
-                @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, (ICallerContext)@__localsenv, "True");
+                @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, @__localsenv, "True");
             }
             __unwinding__ = true;
         }
@@ -125,7 +125,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             {
                 // Traceback entries are only added when the body did not reach its last step, so
                 // normal returns cost nothing extra.
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "New", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "New", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -143,14 +143,14 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 26;
             // Reads the flag through the document held in the doc attribute; a self without doc
             // fails here.
-            @__result__ = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_IsDirty)));
+            @__result__ = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_IsDirty)));
             __unwinding__ = true;
         }
         finally
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_CheckIfFileIsDirty", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_CheckIfFileIsDirty", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -167,7 +167,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 29;
             __pos__ = 30;
             // The value is handed on unchanged to the document's own SetDirty.
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_SetDirty)), @value);
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_SetDirty)), @value);
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -175,7 +175,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -193,22 +193,22 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 33;
             __pos__ = 34;
-            dialog = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@OpenFileDialog, (ICallerContext)@__localsenv, "OpenFileDialog"));
+            dialog = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@OpenFileDialog, @__localsenv, "OpenFileDialog"));
             __pos__ = 35;
             object @__temp0 = "Load File";
             object @__temp1 = dialog;
             // This guard stops Title from being set on a dialog variable that was never assigned.
-            if (dialog == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), (ICallerContext)@__localsenv);
+            if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), @__localsenv);
             __pos__ = 36;
             // The file is read only when the dialog returns OK; any other result returns None, so
             // the caller must check for None before using the result.
-            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
+            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, @__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
             {
                 __pos__ = 37;
                 // The path is taken from the dialog's FileName after it closes, and the file is
                 // read in full by _OpenFileFromDisk.
-                contents = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__OpenFileFromDisk)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_FileName)));
+                contents = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__OpenFileFromDisk)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_FileName)));
                 __pos__ = 38;
                 @__result__ = contents;
             }
@@ -222,7 +222,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "Open", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Open", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -240,15 +240,15 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 41;
             __pos__ = 42;
-            file = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@File, (ICallerContext)@__localsenv, "File"), new SymbolId(symbol_OpenText)), @fileName);
+            file = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@File, @__localsenv, "File"), new SymbolId(symbol_OpenText)), @fileName);
             __pos__ = 43;
             // ReadToEnd loads the whole file into memory at once, so a large file is held in full
             // as a single string.
-            contents = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, file, new SymbolId(symbol_ReadToEnd))), new SymbolId(symbol_ToString)));
+            contents = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_ReadToEnd))), new SymbolId(symbol_ToString)));
             __pos__ = 44;
             // Close is skipped if reading throws, which leaves the reader open until it is
             // collected.
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, file, new SymbolId(symbol_Close)));
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_Close)));
             __pos__ = 45;
             @__result__ = contents;
             __unwinding__ = true;
@@ -257,7 +257,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_OpenFileFromDisk", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_OpenFileFromDisk", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -274,22 +274,22 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 49;
             __pos__ = 50;
-            dialog = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@SaveFileDialog, (ICallerContext)@__localsenv, "SaveFileDialog"));
+            dialog = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@SaveFileDialog, @__localsenv, "SaveFileDialog"));
             __pos__ = 51;
             object @__temp0 = "Save File";
             object @__temp1 = dialog;
-            if (dialog == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), (ICallerContext)@__localsenv);
+            if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), @__localsenv);
             __pos__ = 52;
             // Writing happens only when the dialog returns OK.
-            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
+            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, @__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
             {
                 __pos__ = 53;
-                IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__WriteFileToDisk)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_FileName)), @fileContents);
+                IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__WriteFileToDisk)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_FileName)), @fileContents);
                 __pos__ = 54;
                 // True tells the caller that the text was written; a cancelled dialog gives None,
                 // which the caller must treat as not saved.
-                @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, (ICallerContext)@__localsenv, "True");
+                @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, @__localsenv, "True");
             }
             else
             {
@@ -301,7 +301,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "Save", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Save", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -320,13 +320,13 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 58;
             // CreateText replaces any existing file at this path, so the old contents are lost
             // before the new text is written.
-            file = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@File, (ICallerContext)@__localsenv, "File"), new SymbolId(symbol_CreateText)), @fileName);
+            file = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@File, @__localsenv, "File"), new SymbolId(symbol_CreateText)), @fileName);
             __pos__ = 59;
             // If Write throws, Close is skipped and the file may be left open and only partly
             // written.
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, file, new SymbolId(symbol_Write)), @fileContents);
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_Write)), @fileContents);
             __pos__ = 60;
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, file, new SymbolId(symbol_Close)));
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_Close)));
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -334,7 +334,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_WriteFileToDisk", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_WriteFileToDisk", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -352,30 +352,30 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 63;
             __pos__ = 64;
-            dialog = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDialog, (ICallerContext)@__localsenv, "PrintDialog"));
+            dialog = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDialog, @__localsenv, "PrintDialog"));
             __pos__ = 65;
-            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, (ICallerContext)@__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
+            if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, @__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
             {
                 __pos__ = 66;
                 // A fresh PrintDocument is made for each print.
-                printDocument = IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDocument, (ICallerContext)@__localsenv, "PrintDocument"));
+                printDocument = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@PrintDocument, @__localsenv, "PrintDocument"));
                 __pos__ = 67;
                 // The document takes the dialog's settings, which hold the chosen printer, before
                 // it is given to the dialog; given alone, it would bring the default printer's.
-                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, dialog, new SymbolId(symbol_PrinterSettings)), printDocument, new SymbolId(symbol_PrinterSettings), (ICallerContext)@__localsenv);
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_PrinterSettings)), printDocument, new SymbolId(symbol_PrinterSettings), @__localsenv);
                 object @__temp0 = printDocument;
                 object @__temp1 = dialog;
-                if (dialog == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Document), (ICallerContext)@__localsenv);
+                if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Document), @__localsenv);
                 // The text is kept on self for _PrintPage, which is hooked to the document's
                 // PrintPage event.
-                if (@self == (object)Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
-                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@fileContents, @self, new SymbolId(symbol__fileContents), (ICallerContext)@__localsenv);
-                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.InPlaceAdd(IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, printDocument, new SymbolId(symbol_PrintPage)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__PrintPage))), printDocument, new SymbolId(symbol_PrintPage), (ICallerContext)@__localsenv);
+                if (@self == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@fileContents, @self, new SymbolId(symbol__fileContents), @__localsenv);
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.InPlaceAdd(IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, printDocument, new SymbolId(symbol_PrintPage)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__PrintPage))), printDocument, new SymbolId(symbol_PrintPage), @__localsenv);
                 __pos__ = 68;
                 // Printing is only started when the print dialog returns OK; any other result does
                 // nothing and returns None.
-                IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__PrintDocument)), printDocument);
+                IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__PrintDocument)), printDocument);
             }
             @__result__ = null;
             __unwinding__ = true;
@@ -384,7 +384,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "Print", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Print", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -402,7 +402,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 72;
             // Print starts the job at once, and whatever is printed comes from the document's own
             // handlers.
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @printDocument, new SymbolId(symbol_Print)));
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @printDocument, new SymbolId(symbol_Print)));
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -410,7 +410,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_PrintDocument", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_PrintDocument", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;
@@ -428,8 +428,8 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 75;
             // The whole text goes on one page, from the top left corner of its margins and wrapped
             // at their width, in the default font and colour of a control.
-            object control = IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_Control));
-            IronPython.Runtime.Operations.Ops.CallWithContext((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, control, new SymbolId(symbol_DefaultForeColor)), IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr((ICallerContext)@__localsenv, myModule__py, new SymbolId(symbol_TextFormatFlags)), new SymbolId(symbol_WordBreak)));
+            object control = IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_Control));
+            IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, control, new SymbolId(symbol_DefaultForeColor)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_TextFormatFlags)), new SymbolId(symbol_WordBreak)));
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -437,7 +437,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         {
             if (!__unwinding__)
             {
-                IronPython.Runtime.Operations.Ops.UpdateTraceBack((ICallerContext)@__localsenv, "business\\fileOperations.py", __pos__, "_PrintPage", ref __checkUnhandledExceptions__);
+                IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_PrintPage", ref __checkUnhandledExceptions__);
             }
         }
         return @__result__;

@@ -38,16 +38,16 @@ public partial class @interface : CompiledModule {
     #region Generated Module Code
     
     public override void Initialize() {
-        object __ret__ = (object)null;
+        object __ret__ = null;
         __doc__.CurrentValue = __ret__;
         int __lineno__ = 1;
-        Ops.ImportStar((ICallerContext)myModule__py, "System");
+        Ops.ImportStar(myModule__py, "System");
         __lineno__ = 2;
-        Ops.ImportStar((ICallerContext)myModule__py, "System.Windows.Forms");
+        Ops.ImportStar(myModule__py, "System.Windows.Forms");
         __lineno__ = 3;
-        Ops.ImportStar((ICallerContext)myModule__py, "System.Drawing");
+        Ops.ImportStar(myModule__py, "System.Drawing");
         __lineno__ = 5;
-        InterfaceClass = Ops.MakeClass((ICallerContext)myModule__py, (string)__name__, "interface", Ops.MakeTuple(new object[0]), v(null, null));
+        InterfaceClass = Ops.MakeClass(myModule__py, (string)__name__, "interface", Ops.MakeTuple(new object[0]), v(null, null));
         __lineno__ = 16707566;
     }
     
@@ -66,17 +66,17 @@ public partial class @interface : CompiledModule {
             __lineno__ = 10;
             // The Point is built before box is checked for being unbound, so a lookup failure on
             // Point surfaces ahead of an unbound box.
-            object tmp = Ops.CallWithContext((ICallerContext)__local__, Ops.CheckInitializedOrBuiltin(Point, (ICallerContext)__local__, "Point"), InputBoxX, InputBoxY);
-            object local = (object)box;
+            object tmp = Ops.CallWithContext(__local__, Ops.CheckInitializedOrBuiltin(Point, __local__, "Point"), InputBoxX, InputBoxY);
+            object local = box;
             if (box == Uninitialized.instance) Ops.ThrowUnboundLocalError("box");
-            Ops.SetAttrStackHelper((object)tmp, (object)local, new SymbolId(symbol_Location), (ICallerContext)__local__);
+            Ops.SetAttrStackHelper(tmp, local, new SymbolId(symbol_Location), __local__);
             __ret__ = null;
             __go__ = true;
         }
         finally {
             // Only an exception path leaves __go__ false, so the traceback entry is recorded with
             // the last __lineno__ reached and normal returns add nothing.
-            if (!__go__) Ops.UpdateTraceBack((ICallerContext)__local__, @"business\interface.py", __lineno__, "MoveInputBox", ref __clear__);
+            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "MoveInputBox", ref __clear__);
         }
         return __ret__;
     }
@@ -97,29 +97,29 @@ public partial class @interface : CompiledModule {
             __lineno__ = 14;
             // Height and Width are each read, reduced and written back before Size is set; moving
             // the Size assignment earlier would give the box the unreduced size.
-            object height = Ops.Subtract((object)Ops.GetAttr((ICallerContext)__local__, (object)windowSize, new SymbolId(symbol_Height)), HeightMargin);
-            object heightTarget = (object)windowSize;
+            object height = Ops.Subtract(Ops.GetAttr(__local__, windowSize, new SymbolId(symbol_Height)), HeightMargin);
+            object heightTarget = windowSize;
             if (windowSize == Uninitialized.instance) Ops.ThrowUnboundLocalError("windowSize");
             // The result is not clamped, so a window smaller than a margin gives a negative value,
             // and whatever Height accepts or rejects then decides the outcome.
-            Ops.SetAttrStackHelper(height, heightTarget, new SymbolId(symbol_Height), (ICallerContext)__local__);
+            Ops.SetAttrStackHelper(height, heightTarget, new SymbolId(symbol_Height), __local__);
             __lineno__ = 15;
-            object width = Ops.Subtract((object)Ops.GetAttr((ICallerContext)__local__, (object)windowSize, new SymbolId(symbol_Width)), WidthMargin);
-            object widthTarget = (object)windowSize;
+            object width = Ops.Subtract(Ops.GetAttr(__local__, windowSize, new SymbolId(symbol_Width)), WidthMargin);
+            object widthTarget = windowSize;
             if (windowSize == Uninitialized.instance) Ops.ThrowUnboundLocalError("windowSize");
-            Ops.SetAttrStackHelper(width, widthTarget, new SymbolId(symbol_Width), (ICallerContext)__local__);
+            Ops.SetAttrStackHelper(width, widthTarget, new SymbolId(symbol_Width), __local__);
             __lineno__ = 16;
-            object size = (object)windowSize;
-            object local = (object)box;
+            object size = windowSize;
+            object local = box;
             if (box == Uninitialized.instance) Ops.ThrowUnboundLocalError("box");
             // The size assignment goes through SetAttr, so if Size holds a value type the box
             // receives the values as they stand at this point.
-            Ops.SetAttrStackHelper(size, local, new SymbolId(symbol_Size), (ICallerContext)__local__);
+            Ops.SetAttrStackHelper(size, local, new SymbolId(symbol_Size), __local__);
             __ret__ = null;
             __go__ = true;
         }
         finally {
-            if (!__go__) Ops.UpdateTraceBack((ICallerContext)__local__, @"business\interface.py", __lineno__, "ResizeInputBox", ref __clear__);
+            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "ResizeInputBox", ref __clear__);
         }
         return __ret__;
     }
@@ -135,12 +135,12 @@ public partial class @interface : CompiledModule {
             __lineno__ = 20;
             // Application is looked up at call time, falling back to a builtin when the module
             // global is still unset, and its Exit is then called with no arguments.
-            Ops.CallWithContext((ICallerContext)__local__, Ops.GetAttr((ICallerContext)__local__, (object)Ops.CheckInitializedOrBuiltin(Application, (ICallerContext)__local__, "Application"), new SymbolId(symbol_Exit)));
+            Ops.CallWithContext(__local__, Ops.GetAttr(__local__, Ops.CheckInitializedOrBuiltin(Application, __local__, "Application"), new SymbolId(symbol_Exit)));
             __ret__ = null;
             __go__ = true;
         }
         finally {
-            if (!__go__) Ops.UpdateTraceBack((ICallerContext)__local__, @"business\interface.py", __lineno__, "AppExit", ref __clear__);
+            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "AppExit", ref __clear__);
         }
         return __ret__;
     }
@@ -151,23 +151,23 @@ public partial class @interface : CompiledModule {
     /// </summary>
     public override bool TryGetExtraValue(SymbolId __name__, out object __result__) {
         if (76 == __name__.Id) {
-            __result__ = (object)@interface.__doc__.currentValue;
+            __result__ = @interface.__doc__.currentValue;
             return true;
         }
         if (54 == __name__.Id) {
-            __result__ = (object)@interface.__name__;
+            __result__ = @interface.__name__;
             return true;
         }
         if (symbol_interface == __name__.Id) {
-            __result__ = (object)InterfaceClass;
+            __result__ = InterfaceClass;
             return true;
         }
         if (symbol_Point == __name__.Id) {
-            __result__ = (object)Point;
+            __result__ = Point;
             return true;
         }
         if (symbol_Application == __name__.Id) {
-            __result__ = (object)Application;
+            __result__ = Application;
             return true;
         }
         __result__ = null;
@@ -180,24 +180,24 @@ public partial class @interface : CompiledModule {
     /// </summary>
     public override bool TrySetExtraValue(SymbolId __name__, object __value__) {
         if (76 == __name__.Id) {
-            object __local____doc____convert__ = (object)__value__;
+            object __local____doc____convert__ = __value__;
             @interface.__doc__.CurrentValue = __local____doc____convert__;
             return true;
         }
         if (54 == __name__.Id) {
-            @interface.__name__ = (object)__value__;
+            @interface.__name__ = __value__;
             return true;
         }
         if (symbol_interface == __name__.Id) {
-            InterfaceClass = (object)__value__;
+            InterfaceClass = __value__;
             return true;
         }
         if (symbol_Point == __name__.Id) {
-            Point = (object)__value__;
+            Point = __value__;
             return true;
         }
         if (symbol_Application == __name__.Id) {
-            Application = (object)__value__;
+            Application = __value__;
             return true;
         }
         return false;
