@@ -30,8 +30,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     }
 
     public override void Initialize() {
-        object doc = null;
-        __doc__.CurrentValue = doc;
+        __doc__.CurrentValue = null;
         // clr must be imported and AddReference called for System and System.Data before the star
         // imports, or those namespaces cannot be imported.
         clr = IronPython.Runtime.Operations.Ops.Import(myModule__py, "clr");
@@ -141,8 +140,7 @@ public partial class dataManager : IronPython.Compiler.CompiledModule {
     /// </summary>
     public override bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
         if ((DocSymbolId == symbol.Id)) {
-            object doc = value;
-            __doc__.CurrentValue = doc;
+            __doc__.CurrentValue = value;
             return true;
         }
         if ((NameSymbolId == symbol.Id)) {

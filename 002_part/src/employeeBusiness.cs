@@ -26,8 +26,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     }
 
     public override void Initialize() {
-        object doc = null;
-        __doc__.CurrentValue = doc;
+        __doc__.CurrentValue = null;
         // Star import must run before the class is built, since every method resolves the
         // employeeData name at call time through the module field.
         IronPython.Runtime.Operations.Ops.ImportStar(myModule__py, "employeeData");
@@ -149,8 +148,7 @@ public partial class employeeBusiness : IronPython.Compiler.CompiledModule {
     /// </summary>
     public override bool TrySetExtraValue(IronPython.Runtime.SymbolId symbol, object value) {
         if ((DocSymbolId == symbol.Id)) {
-            object doc = value;
-            __doc__.CurrentValue = doc;
+            __doc__.CurrentValue = value;
             return true;
         }
         if ((NameSymbolId == symbol.Id)) {

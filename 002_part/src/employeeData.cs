@@ -107,9 +107,8 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
             object comm = Ops.CallWithContext(e, Ops.GetAttr(e, manager, (new SymbolId(symbol_GetCommand))), "GetEmployeeNameByID", conn);
             line = 17;
             object storedProcedure = Ops.GetAttr(e, Ops.CheckInitializedOrBuiltin(CommandType, e, "CommandType"), (new SymbolId(symbol_StoredProcedure)));
-            object target = comm;
             if(comm == Uninitialized.instance) Ops.ThrowUnboundLocalError("comm");
-            Ops.SetAttrStackHelper(storedProcedure, target, (new SymbolId(symbol_CommandType)), e);
+            Ops.SetAttrStackHelper(storedProcedure, comm, (new SymbolId(symbol_CommandType)), e);
             line = 18;
             try {
                 line = 19;
@@ -334,8 +333,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
         // __doc__ writes go through the BuiltinWrapper, so the shadowed value is kept and the
         // field is not replaced.
         if ((76 == name.Id)) {
-            object __temp__doc__ = value;
-            __doc__.CurrentValue = __temp__doc__;
+            __doc__.CurrentValue = value;
             return true;
         }
         if ((54 == name.Id)) {

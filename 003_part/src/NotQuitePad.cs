@@ -706,12 +706,10 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
     /// stored value becomes invisible to lookups.
     /// </summary>
     public override bool TrySetExtraValue(SymbolId name, object value) {
-        object boxing;
         if (name.Id == 76) {
             // Writing CurrentValue on the wrapper, rather than replacing the wrapper, keeps every
             // place that reads it through CheckInitializedOrBuiltin seeing the new value.
-            boxing = value;
-            __doc__.CurrentValue = boxing;
+            __doc__.CurrentValue = value;
             return true;
         }
         if (name.Id == 54) {
@@ -727,23 +725,19 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
             return true;
         }
         if (name.Id == symbol_super) {
-            boxing = value;
-            super.CurrentValue = boxing;
+            super.CurrentValue = value;
             return true;
         }
         if (name.Id == symbol_type) {
-            boxing = value;
-            type.CurrentValue = boxing;
+            type.CurrentValue = value;
             return true;
         }
         if (name.Id == symbol_True) {
-            boxing = value;
-            True.CurrentValue = boxing;
+            True.CurrentValue = value;
             return true;
         }
         if (name.Id == symbol_False) {
-            boxing = value;
-            False.CurrentValue = boxing;
+            False.CurrentValue = value;
             return true;
         }
         if (name.Id == symbol_interface) {
@@ -767,8 +761,7 @@ public partial class NotQuitePad : IronPython.Compiler.CompiledModule {
             return true;
         }
         if (name.Id == symbol_bool) {
-            boxing = value;
-            @bool.CurrentValue = boxing;
+            @bool.CurrentValue = value;
             return true;
         }
         if (name.Id == symbol_returns) {

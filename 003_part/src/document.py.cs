@@ -71,14 +71,12 @@ public partial class document : IronPython.Compiler.CompiledModule
             __checkUnhandledExceptions__ = false;
             __pos__ = 15;
             __pos__ = 16;
-            object @__temp0 = @value;
-            object @__temp1 = @self;
             // Assigning an attribute on an unbound self raises an UnboundLocalError rather than
             // writing to the placeholder object.
             if (@self == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
             // The new flag is stored as is, so any value passed in, not only True or False,
             // becomes the dirty state.
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol__isDirty), @__localsenv);
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@value, @self, new SymbolId(symbol__isDirty), @__localsenv);
             @__result__ = null;
             __unwinding__ = true;
         }
@@ -129,11 +127,9 @@ public partial class document : IronPython.Compiler.CompiledModule
     }
     public override bool TrySetExtraValue(SymbolId key, object value)
     {
-        object tmp;
         if (76 == key.Id)
         {
-            tmp = value;
-            @__doc__.CurrentValue = tmp;
+            @__doc__.CurrentValue = value;
             return true;
         }
         if (54 == key.Id)
@@ -148,8 +144,7 @@ public partial class document : IronPython.Compiler.CompiledModule
         }
         if (symbol_False == key.Id)
         {
-            tmp = value;
-            @False.CurrentValue = tmp;
+            @False.CurrentValue = value;
             return true;
         }
         if (symbol_String == key.Id)

@@ -195,11 +195,9 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 34;
             dialog = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@OpenFileDialog, @__localsenv, "OpenFileDialog"));
             __pos__ = 35;
-            object @__temp0 = "Load File";
-            object @__temp1 = dialog;
             // This guard stops Title from being set on a dialog variable that was never assigned.
             if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), @__localsenv);
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper("Load File", dialog, new SymbolId(symbol_Title), @__localsenv);
             __pos__ = 36;
             // The file is read only when the dialog returns OK; any other result returns None, so
             // the caller must check for None before using the result.
@@ -276,10 +274,8 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 50;
             dialog = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@SaveFileDialog, @__localsenv, "SaveFileDialog"));
             __pos__ = 51;
-            object @__temp0 = "Save File";
-            object @__temp1 = dialog;
             if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-            IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Title), @__localsenv);
+            IronPython.Runtime.Operations.Ops.SetAttrStackHelper("Save File", dialog, new SymbolId(symbol_Title), @__localsenv);
             __pos__ = 52;
             // Writing happens only when the dialog returns OK.
             if (IronPython.Runtime.Operations.Ops.EqualRetBool(IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_ShowDialog))), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@DialogResult, @__localsenv, "DialogResult"), new SymbolId(symbol_OK))))
@@ -363,10 +359,8 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
                 // The document takes the dialog's settings, which hold the chosen printer, before
                 // it is given to the dialog; given alone, it would bring the default printer's.
                 IronPython.Runtime.Operations.Ops.SetAttrStackHelper(IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, dialog, new SymbolId(symbol_PrinterSettings)), printDocument, new SymbolId(symbol_PrinterSettings), @__localsenv);
-                object @__temp0 = printDocument;
-                object @__temp1 = dialog;
                 if (dialog == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("dialog");
-                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@__temp0, @__temp1, new SymbolId(symbol_Document), @__localsenv);
+                IronPython.Runtime.Operations.Ops.SetAttrStackHelper(printDocument, dialog, new SymbolId(symbol_Document), @__localsenv);
                 // The text is kept on self for _PrintPage, which is hooked to the document's
                 // PrintPage event.
                 if (@self == Uninitialized.instance) IronPython.Runtime.Operations.Ops.ThrowUnboundLocalError("self");
@@ -524,11 +518,9 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public override bool TrySetExtraValue(SymbolId key, object value)
     {
-        object tmp;
         if (76 == key.Id)
         {
-            tmp = value;
-            @__doc__.CurrentValue = tmp;
+            @__doc__.CurrentValue = value;
             return true;
         }
         if (54 == key.Id)
@@ -543,8 +535,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         }
         if (symbol_True == key.Id)
         {
-            tmp = value;
-            @True.CurrentValue = tmp;
+            @True.CurrentValue = value;
             return true;
         }
         if (symbol_MessageBox == key.Id)
@@ -564,8 +555,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
         }
         if (symbol_False == key.Id)
         {
-            tmp = value;
-            @False.CurrentValue = tmp;
+            @False.CurrentValue = value;
             return true;
         }
         if (symbol_OpenFileDialog == key.Id)

@@ -38,17 +38,11 @@ public partial class @interface : CompiledModule {
     #region Generated Module Code
     
     public override void Initialize() {
-        object __ret__ = null;
-        __doc__.CurrentValue = __ret__;
-        int __lineno__ = 1;
+        __doc__.CurrentValue = null;
         Ops.ImportStar(myModule__py, "System");
-        __lineno__ = 2;
         Ops.ImportStar(myModule__py, "System.Windows.Forms");
-        __lineno__ = 3;
         Ops.ImportStar(myModule__py, "System.Drawing");
-        __lineno__ = 5;
         InterfaceClass = Ops.MakeClass(myModule__py, (string)__name__, "interface", Ops.MakeTuple(new object[0]), v(null, null));
-        __lineno__ = 16707566;
     }
     
     /// <summary>
@@ -66,10 +60,9 @@ public partial class @interface : CompiledModule {
             __lineno__ = 10;
             // The Point is built before box is checked for being unbound, so a lookup failure on
             // Point surfaces ahead of an unbound box.
-            object tmp = Ops.CallWithContext(__local__, Ops.CheckInitializedOrBuiltin(Point, __local__, "Point"), InputBoxX, InputBoxY);
-            object local = box;
+            object location = Ops.CallWithContext(__local__, Ops.CheckInitializedOrBuiltin(Point, __local__, "Point"), InputBoxX, InputBoxY);
             if (box == Uninitialized.instance) Ops.ThrowUnboundLocalError("box");
-            Ops.SetAttrStackHelper(tmp, local, new SymbolId(symbol_Location), __local__);
+            Ops.SetAttrStackHelper(location, box, new SymbolId(symbol_Location), __local__);
             __ret__ = null;
             __go__ = true;
         }
@@ -98,23 +91,19 @@ public partial class @interface : CompiledModule {
             // Height and Width are each read, reduced and written back before Size is set; moving
             // the Size assignment earlier would give the box the unreduced size.
             object height = Ops.Subtract(Ops.GetAttr(__local__, windowSize, new SymbolId(symbol_Height)), HeightMargin);
-            object heightTarget = windowSize;
             if (windowSize == Uninitialized.instance) Ops.ThrowUnboundLocalError("windowSize");
             // The result is not clamped, so a window smaller than a margin gives a negative value,
             // and whatever Height accepts or rejects then decides the outcome.
-            Ops.SetAttrStackHelper(height, heightTarget, new SymbolId(symbol_Height), __local__);
+            Ops.SetAttrStackHelper(height, windowSize, new SymbolId(symbol_Height), __local__);
             __lineno__ = 15;
             object width = Ops.Subtract(Ops.GetAttr(__local__, windowSize, new SymbolId(symbol_Width)), WidthMargin);
-            object widthTarget = windowSize;
             if (windowSize == Uninitialized.instance) Ops.ThrowUnboundLocalError("windowSize");
-            Ops.SetAttrStackHelper(width, widthTarget, new SymbolId(symbol_Width), __local__);
+            Ops.SetAttrStackHelper(width, windowSize, new SymbolId(symbol_Width), __local__);
             __lineno__ = 16;
-            object size = windowSize;
-            object local = box;
             if (box == Uninitialized.instance) Ops.ThrowUnboundLocalError("box");
             // The size assignment goes through SetAttr, so if Size holds a value type the box
             // receives the values as they stand at this point.
-            Ops.SetAttrStackHelper(size, local, new SymbolId(symbol_Size), __local__);
+            Ops.SetAttrStackHelper(windowSize, box, new SymbolId(symbol_Size), __local__);
             __ret__ = null;
             __go__ = true;
         }
@@ -180,8 +169,7 @@ public partial class @interface : CompiledModule {
     /// </summary>
     public override bool TrySetExtraValue(SymbolId __name__, object __value__) {
         if (76 == __name__.Id) {
-            object __local____doc____convert__ = __value__;
-            @interface.__doc__.CurrentValue = __local____doc____convert__;
+            @interface.__doc__.CurrentValue = __value__;
             return true;
         }
         if (54 == __name__.Id) {
