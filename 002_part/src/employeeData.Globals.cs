@@ -7,7 +7,7 @@ public partial class employeeData {
         __doc__ = new BuiltinWrapper();
     }
 
-    public static Dict m(ICallerContext context, object locals) {
+    public static Dict MakeEmployeeDataClassDict(ICallerContext context, object locals) {
         Dict dict = new Dict();
         dict["GetEmployeeNameByID"] = new PythonFunction(myModule__py, "GetEmployeeNameByID", typeof(employeeData).GetMethod("GetEmployeeNameByID"));
         dict["InsertNewEmployee"] = new PythonFunction(myModule__py, "InsertNewEmployee", typeof(employeeData).GetMethod("InsertNewEmployee"));

@@ -82,7 +82,7 @@ public partial class employeeData : IronPython.Compiler.CompiledModule {
         Ops.ImportStar(myModule__py, "System.Data");
         Ops.ImportStar(myModule__py, "System.Data.SqlClient");
         Ops.ImportStar(myModule__py, "dataManager");
-        employeeDataClass = Ops.MakeClass(myModule__py, (string)__name__, "employeeData", Ops.MakeTuple(new object[]{}), m(null, null));
+        employeeDataClass = Ops.MakeClass(myModule__py, (string)__name__, "employeeData", Ops.MakeTuple(new object[]{}), MakeEmployeeDataClassDict(null, null));
     }
 
     /// <summary>

@@ -35,9 +35,9 @@ public partial class document : IronPython.Compiler.CompiledModule
     }
     public static object IsDirty(FunctionEnvironment8Dictionary @__localsenv, object @self)
     {
-        // __unwinding__ stays false unless the body runs to its end, so the finally block can tell
+        // __completed__ stays false unless the body runs to its end, so the finally block can tell
         // an exception from a normal return.
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -49,11 +49,11 @@ public partial class document : IronPython.Compiler.CompiledModule
             __pos__ = 11;
             __pos__ = 12;
             @__result__ = IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__isDirty));
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\document.py", __pos__, "IsDirty", ref __checkUnhandledExceptions__);
             }
@@ -62,7 +62,7 @@ public partial class document : IronPython.Compiler.CompiledModule
     }
     public static object SetDirty(FunctionEnvironment8Dictionary @__localsenv, object @self, object @value)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -78,14 +78,14 @@ public partial class document : IronPython.Compiler.CompiledModule
             // becomes the dirty state.
             IronPython.Runtime.Operations.Ops.SetAttrStackHelper(@value, @self, new SymbolId(symbol__isDirty), @__localsenv);
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 // The traceback is only recorded when the try block did not finish, because
-                // __unwinding__ is set true only as its last step.
+                // __completed__ is set true only as its last step.
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\document.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
             }
         }

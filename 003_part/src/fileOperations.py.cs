@@ -79,7 +79,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object New(FunctionEnvironment16Dictionary @__localsenv, object @self)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object result;
@@ -117,11 +117,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
                 // A clean document returns True straight away without showing any prompt.
                 @__result__ = IronPython.Runtime.Operations.Ops.CheckInitializedOrBuiltin(@True.CurrentValue, @__localsenv, "True");
             }
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 // Traceback entries are only added when the body did not reach its last step, so
                 // normal returns cost nothing extra.
@@ -132,7 +132,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object _CheckIfFileIsDirty(FunctionEnvironment16Dictionary @__localsenv, object @self)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -144,11 +144,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             // Reads the flag through the document held in the doc attribute; a self without doc
             // fails here.
             @__result__ = IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_IsDirty)));
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_CheckIfFileIsDirty", ref __checkUnhandledExceptions__);
             }
@@ -157,7 +157,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object SetDirty(FunctionEnvironment16Dictionary @__localsenv, object @self, object @value)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -169,11 +169,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             // The value is handed on unchanged to the document's own SetDirty.
             IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol_doc)), new SymbolId(symbol_SetDirty)), @value);
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "SetDirty", ref __checkUnhandledExceptions__);
             }
@@ -182,7 +182,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object Open(FunctionEnvironment16Dictionary @__localsenv, object @self)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object dialog;
@@ -214,11 +214,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             {
                 @__result__ = null;
             }
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Open", ref __checkUnhandledExceptions__);
             }
@@ -227,7 +227,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object _OpenFileFromDisk(FunctionEnvironment16Dictionary @__localsenv, object @self, object @fileName)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         object file;
         object contents;
@@ -249,11 +249,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_Close)));
             __pos__ = 45;
             @__result__ = contents;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_OpenFileFromDisk", ref __checkUnhandledExceptions__);
             }
@@ -262,7 +262,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object Save(FunctionEnvironment16Dictionary @__localsenv, object @self, object @fileContents)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object dialog;
@@ -291,11 +291,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             {
                 @__result__ = null;
             }
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Save", ref __checkUnhandledExceptions__);
             }
@@ -304,7 +304,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object _WriteFileToDisk(FunctionEnvironment16Dictionary @__localsenv, object @self, object @fileName, object @fileContents)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         object file;
         object @__result__;
@@ -324,11 +324,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             __pos__ = 60;
             IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, file, new SymbolId(symbol_Close)));
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_WriteFileToDisk", ref __checkUnhandledExceptions__);
             }
@@ -337,7 +337,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object Print(FunctionEnvironment16Dictionary @__localsenv, object @self, object @fileContents)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object dialog;
@@ -372,11 +372,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
                 IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__PrintDocument)), printDocument);
             }
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "Print", ref __checkUnhandledExceptions__);
             }
@@ -385,7 +385,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object _PrintDocument(FunctionEnvironment16Dictionary @__localsenv, object @self, object @printDocument)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -398,11 +398,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             // handlers.
             IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @printDocument, new SymbolId(symbol_Print)));
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_PrintDocument", ref __checkUnhandledExceptions__);
             }
@@ -411,7 +411,7 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
     }
     public static object _PrintPage(FunctionEnvironment16Dictionary @__localsenv, object @self, object @sender, object @e)
     {
-        bool __unwinding__ = false;
+        bool __completed__ = false;
         bool __checkUnhandledExceptions__ = false;
         int __pos__ = default(int);
         object @__result__;
@@ -425,11 +425,11 @@ public partial class fileOperations : IronPython.Compiler.CompiledModule
             object control = IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_Control));
             IronPython.Runtime.Operations.Ops.CallWithContext(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_TextRenderer)), new SymbolId(symbol_DrawText)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @e, new SymbolId(symbol_Graphics)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @self, new SymbolId(symbol__fileContents)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, control, new SymbolId(symbol_DefaultFont)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, @e, new SymbolId(symbol_MarginBounds)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, control, new SymbolId(symbol_DefaultForeColor)), IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, IronPython.Runtime.Operations.Ops.GetAttr(@__localsenv, myModule__py, new SymbolId(symbol_TextFormatFlags)), new SymbolId(symbol_WordBreak)));
             @__result__ = null;
-            __unwinding__ = true;
+            __completed__ = true;
         }
         finally
         {
-            if (!__unwinding__)
+            if (!__completed__)
             {
                 IronPython.Runtime.Operations.Ops.UpdateTraceBack(@__localsenv, "business\\fileOperations.py", __pos__, "_PrintPage", ref __checkUnhandledExceptions__);
             }

@@ -31,7 +31,7 @@ public partial class @interface {
         };
     }
 
-    public static Dict v(ICallerContext context, object locals) {
+    public static Dict InterfaceClassBody(ICallerContext context, object locals) {
         Dict dict = new Dict();
         dict["MoveInputBox"] = new PythonFunction(myModule__py, "MoveInputBox", typeof(@interface).GetMethod("MoveInputBox"));
         dict["ResizeInputBox"] = new PythonFunction(myModule__py, "ResizeInputBox", typeof(@interface).GetMethod("ResizeInputBox"));

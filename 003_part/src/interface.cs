@@ -42,7 +42,7 @@ public partial class @interface : CompiledModule {
         Ops.ImportStar(myModule__py, "System");
         Ops.ImportStar(myModule__py, "System.Windows.Forms");
         Ops.ImportStar(myModule__py, "System.Drawing");
-        InterfaceClass = Ops.MakeClass(myModule__py, (string)__name__, "interface", Ops.MakeTuple(new object[0]), v(null, null));
+        InterfaceClass = Ops.MakeClass(myModule__py, (string)__name__, "interface", Ops.MakeTuple(new object[0]), InterfaceClassBody(null, null));
     }
     
     /// <summary>
@@ -50,7 +50,7 @@ public partial class @interface : CompiledModule {
     /// so the spot is fixed and never depends on the window or the box's current position.
     /// </summary>
     public static object MoveInputBox(FunctionEnvironment8Dictionary __local__, object self, object box) {
-        bool __go__ = false;
+        bool __completed__ = false;
         object __ret__;
         bool __clear__ = false;
         int __lineno__ = 0;
@@ -64,12 +64,12 @@ public partial class @interface : CompiledModule {
             if (box == Uninitialized.instance) Ops.ThrowUnboundLocalError("box");
             Ops.SetAttrStackHelper(location, box, new SymbolId(symbol_Location), __local__);
             __ret__ = null;
-            __go__ = true;
+            __completed__ = true;
         }
         finally {
-            // Only an exception path leaves __go__ false, so the traceback entry is recorded with
+            // Only an exception path leaves __completed__ false, so the traceback entry is recorded with
             // the last __lineno__ reached and normal returns add nothing.
-            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "MoveInputBox", ref __clear__);
+            if (!__completed__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "MoveInputBox", ref __clear__);
         }
         return __ret__;
     }
@@ -80,7 +80,7 @@ public partial class @interface : CompiledModule {
     /// HeightMargin of 40, the box gets 460.
     /// </summary>
     public static object ResizeInputBox(FunctionEnvironment8Dictionary __local__, object self, object box, object windowSize) {
-        bool __go__ = false;
+        bool __completed__ = false;
         object __ret__;
         bool __clear__ = false;
         int __lineno__ = 0;
@@ -105,16 +105,16 @@ public partial class @interface : CompiledModule {
             // receives the values as they stand at this point.
             Ops.SetAttrStackHelper(windowSize, box, new SymbolId(symbol_Size), __local__);
             __ret__ = null;
-            __go__ = true;
+            __completed__ = true;
         }
         finally {
-            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "ResizeInputBox", ref __clear__);
+            if (!__completed__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "ResizeInputBox", ref __clear__);
         }
         return __ret__;
     }
     
     public static object AppExit(FunctionEnvironment8Dictionary __local__, object self) {
-        bool __go__ = false;
+        bool __completed__ = false;
         object __ret__;
         bool __clear__ = false;
         int __lineno__ = 0;
@@ -126,10 +126,10 @@ public partial class @interface : CompiledModule {
             // global is still unset, and its Exit is then called with no arguments.
             Ops.CallWithContext(__local__, Ops.GetAttr(__local__, Ops.CheckInitializedOrBuiltin(Application, __local__, "Application"), new SymbolId(symbol_Exit)));
             __ret__ = null;
-            __go__ = true;
+            __completed__ = true;
         }
         finally {
-            if (!__go__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "AppExit", ref __clear__);
+            if (!__completed__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "AppExit", ref __clear__);
         }
         return __ret__;
     }
