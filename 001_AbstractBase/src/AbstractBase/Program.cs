@@ -13,9 +13,9 @@ namespace AbstractBase
             Console.WriteLine(person1.ToString());
             person1.CleanUp();
 
-            var edv = new accepts();
+            var acceptor = new accepts();
             // Prints the name stored by Initialize; before Initialize it would be null.
-            Console.WriteLine(edv.AcceptsTypes(person1));
+            Console.WriteLine(acceptor.AcceptsTypes(person1));
 
             Console.ReadLine();
         }
