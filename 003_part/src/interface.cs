@@ -67,8 +67,8 @@ public partial class @interface : CompiledModule {
             __completed__ = true;
         }
         finally {
-            // Only an exception path leaves __completed__ false, so the traceback entry is recorded with
-            // the last __lineno__ reached and normal returns add nothing.
+            // Only an exception path leaves __completed__ false, so the traceback entry is recorded
+            // with the last __lineno__ reached and normal returns add nothing.
             if (!__completed__) Ops.UpdateTraceBack(__local__, @"business\interface.py", __lineno__, "MoveInputBox", ref __clear__);
         }
         return __ret__;
